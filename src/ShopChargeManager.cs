@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace IapExtension
+{
+	public class ShopChargeManager
+	{
+		public void TrueExitGame()
+		{
+			Application.Quit();
+		}
+	}
+}
